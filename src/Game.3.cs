@@ -224,11 +224,11 @@ public partial class Game : MonoBehaviour
         MusicBox.SetActive (true);
         CaseOpen.SetActive (true);
     }
-    IEnumerator Zenvinor()
+    IEnumerator Flupi()
     {
         yield return new WaitForSeconds(3);
         Background.SetActive(!Background.activeSelf);
-        Background_Zenvinor.SetActive(!Background_Zenvinor.activeSelf);
+        Background_Flupi.SetActive(!Background_Flupi.activeSelf);
     }
     IEnumerator Ocenka()
     {

@@ -470,32 +470,4 @@ public partial class Game : MonoBehaviour
         PlayerPrefs.SetString("SV", JsonUtility.ToJson(sv));
     }
 
-    /// <summary>
-    /// Field names must stay unchanged, because JsonUtility matches them by name when the "SV"
-    /// string is read back. Renaming a field drops its saved value, and it loads as the default.
-    /// </summary>
-    public class Save
-    {
-        /// <summary>
-        /// long, unlike the other fields, so the money balance can grow past the int range.
-        /// </summary>
-        public long money;
-        public int moneyinscrease;
-        public int counbiss;
-        public int thankscount;
-        public int counned;
-        public int counacs;
-        public int gold;
-        public int timeinscrease;
-        public int savenalog;
-        public int savebonusmoney;
-        public int savebonusiscrease;
-        public int savebonustimeiscrease;
-        public int countapp;
-        public int countapp2;
-        public int countCase;
-        public int CountMusic;
-        public int CloseNalog;
-    }
-
 }

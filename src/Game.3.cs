@@ -468,8 +468,8 @@ public partial class Game : MonoBehaviour
                 countsbis = 9;
             } else if (bis9 > money) {
                 BuyBis.SetActive (true);
-            }else if(CountCase != 2){
-                CountBis2s.SetActive (true);
+            }else if(CountCase != 3){
+                CountBis3s.SetActive (true);
             }
         }
     }
@@ -627,9 +627,9 @@ public partial class Game : MonoBehaviour
                 countsbis = 19;
             } else if (bis19 > money) {
                 BuyBis.SetActive (true);
-            } else if(CountCase != 4)
+            } else if(CountCase != 5)
             {
-                CountBis4s.SetActive (true);
+                CountBis5s.SetActive (true);
             }
         }
     }
@@ -643,9 +643,9 @@ public partial class Game : MonoBehaviour
                 countsbis = 20;
             } else if (bis20 > money) {
                 BuyBis.SetActive (true);
-            } else if(CountCase != 4)
+            } else if(CountCase != 5)
             {
-                CountBis4s.SetActive (true);
+                CountBis5s.SetActive (true);
             }
         }
     }

@@ -44,10 +44,9 @@ public partial class Game : MonoBehaviour
     long money;
     int moneyinscrease = 7; // доход в секунду
     /// <summary>
-    /// One billion still fits in an int; a product such as 3 * milliard does not and wraps negative
-    /// unless one operand is widened to long first.
+    /// A long, so that products such as 3 * milliard count in long and don't wrap.
     /// </summary>
-    int milliard = 1000000000; // миллиард
+    long milliard = 1000000000; // миллиард
     int countsbis = 1; // первый бизнес
     int countned = 3; // недоступ кнопка игры
     int Thankscount = 1; // thanks 

@@ -8,7 +8,7 @@ public class JobTests
     {
         var host = Play.Start("Click", "Click");
 
-        Assert.Equal("14$", host.Money());
+        Assert.Equal("14$", host.Label("MoneyScore"));
         Assert.True(host.IsOn("clicTextPrefad(Clone)"));
         host.Command("wait 1.1");
         Assert.False(host.IsOn("clicTextPrefad(Clone)"));

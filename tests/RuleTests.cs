@@ -1,4 +1,5 @@
 using System.Linq;
+using UnityEngine.Advertisements;
 using Xunit;
 
 /// <summary>
@@ -6,6 +7,19 @@ using Xunit;
 /// </summary>
 public class RuleTests
 {
+    [Fact]
+    public void ShortOfMoneyOrGoldTheNoticeShowsAndNothingIsTaken()
+    {
+        var host = Play.Start("Click", "Acs1", "CasasNew1", "aBonus3s", "CasasNew4Gold");
+
+        Assert.Equal(new[] { "7$", "5", "0$", "7$" }, host.Labels());
+        Assert.True(host.IsOn("BuyAcs") && host.IsOn("BuyCase"));
+        Assert.False(host.IsOn("Bought1a") || host.IsOn("KuploniC2") || host.IsOn("Kuplinoc5"));
+
+        host.Run("aBonus1s", "NalogGold");
+        Assert.Equal("0", host.Label("GoldScore"));
+    }
+
     [Fact]
     public void Track15CostsItsPrice()
     {
@@ -41,6 +55,23 @@ public class RuleTests
     }
 
     [Fact]
+    public void WithNoAdReadyTheFailNoticeShowsAndNoRewardLands()
+    {
+        Advertisement.isSupported = false;
+        try
+        {
+            var host = Play.Start("Appps1", "Appps1q");
+
+            Assert.True(host.IsOn("FailsApp") && host.IsOn("FailsApp2"));
+            Assert.Equal(new[] { "0$", "5", "0$", "7$" }, host.Labels());
+        }
+        finally
+        {
+            Advertisement.isSupported = true;
+        }
+    }
+
+    [Fact]
     public void BillionRewardsCountInLong()
     {
         var host = Play.Start("Appps3q");
@@ -48,4 +79,21 @@ public class RuleTests
         Assert.Equal("3000000000$", host.Label("MoneyScore"));
     }
 
+    [Fact]
+    public void RareTapOpensTheTaxPanelAndPayingBringsThePanelsBack()
+    {
+        var host = Play.Start();
+        for (int i = 0; i < 100000 && !host.IsOn("NalogPnwl"); i++)
+        {
+            host.Run("Click");
+        }
+        Assert.True(host.IsOn("NalogPnwl") && host.IsOn("StepNalog"));
+        Assert.False(host.IsOn("Cases") || host.IsOn("Vks") || host.IsOn("MusicBox") || host.IsOn("CaseOpen"));
+
+        host.Run("NalogGold");
+
+        Assert.Equal("4", host.Label("GoldScore"));
+        Assert.False(host.IsOn("NalogPnwl"));
+        Assert.True(host.IsOn("Cases") && host.IsOn("Vks") && host.IsOn("MusicBox") && host.IsOn("CaseOpen"));
+    }
 }

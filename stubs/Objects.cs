@@ -120,7 +120,6 @@ namespace UnityEngine
 
         public virtual Vector3 localPosition { get; set; }
         public Vector3 localScale { get; set; } = Vector3.one;
-        public Transform parent => parentTransform;
         public int childCount => children.Count;
 
         public Transform GetChild(int index)

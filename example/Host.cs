@@ -154,15 +154,16 @@ public class Host
     {
         frames++;
         Time.time = (float)(frames * (decimal)Time.fixedDeltaTime);
-        foreach (var behaviour in Behaviours().Where(b => b.gameObject.activeSelf))
+        var behaviours = Behaviours();
+        foreach (var behaviour in behaviours.Where(b => b.gameObject.activeSelf))
         {
             Call(behaviour, "Update");
         }
-        foreach (var behaviour in Behaviours().Where(b => b.gameObject.activeSelf))
+        foreach (var behaviour in behaviours.Where(b => b.gameObject.activeSelf))
         {
             Call(behaviour, "FixedUpdate");
         }
-        foreach (var behaviour in Behaviours().Where(b => b.gameObject.activeSelf))
+        foreach (var behaviour in behaviours.Where(b => b.gameObject.activeSelf))
         {
             behaviour.RunCoroutines();
         }

@@ -12,7 +12,7 @@ using UnityEngine.UI;
 public class Host
 {
     static readonly string[] activeAtStart = { "Background_Flupi", "Vks", "MusicBox", "CaseOpen" };
-    static readonly string[] labels = { "MoneyScore", "GoldScore", "TimeMoneyIscrease", "InscreaseMoney" };
+    public static readonly string[] labels = { "MoneyScore", "GoldScore", "TimeMoneyIscrease", "InscreaseMoney" };
 
     readonly TextWriter output;
     readonly List<GameObject> roots = new List<GameObject>();

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.Purchasing;
 using Xunit;
@@ -41,7 +42,7 @@ static class Play
 
     public static string[] Labels(this Host host)
     {
-        return new[] { host.Label("MoneyScore"), host.Label("GoldScore"), host.Label("TimeMoneyIscrease"), host.Label("InscreaseMoney") };
+        return Host.labels.Select(host.Label).ToArray();
     }
 
     /// <summary>

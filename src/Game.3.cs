@@ -349,368 +349,320 @@ public partial class Game : MonoBehaviour
     public void Bis1()
     {
         int bis1 = 7000;
-        if (money >= bis1) {
-            if (CountCase == 1) {
-                money -= bis1;
-                moneyinscrease = moneyinscrease + 7;
-                countsbis = 1;
-            } else if (bis1 > money) {
-                BuyBis.SetActive (true);
-            }
+        if (money >= bis1 && CountCase == 1) {
+            money -= bis1;
+            moneyinscrease = moneyinscrease + 7;
+            countsbis = 1;
+        } else if (bis1 > money) {
+            BuyBis.SetActive (true);
         }
     }
     public void Bis2()
     {
         int bis2 = 12000;
-        if (money >= bis2) {
-            if (CountCase == 1) {
-                money -= bis2;
-                moneyinscrease = moneyinscrease + 5;
-                countsbis = 2;
-            } else if (bis2 > money) {
-                BuyBis.SetActive (true);
-            }
+        if (money >= bis2 && CountCase == 1) {
+            money -= bis2;
+            moneyinscrease = moneyinscrease + 5;
+            countsbis = 2;
+        } else if (bis2 > money) {
+            BuyBis.SetActive (true);
         }
     }
     public void Bis3()
     {
         int bis3 = 25000;
-        if (money >= bis3) {
-            if (CountCase == 1) {
-                money -= bis3;
-                moneyinscrease = moneyinscrease + 53;
-                countsbis = 3;
-            } else if (bis3 > money) {
-                BuyBis.SetActive (true);
-            }
+        if (money >= bis3 && CountCase == 1) {
+            money -= bis3;
+            moneyinscrease = moneyinscrease + 53;
+            countsbis = 3;
+        } else if (bis3 > money) {
+            BuyBis.SetActive (true);
         }
     }
     public void Bis4()
     {
         int bis4 = 125000;
-        if (money >= bis4) {
-            if (CountCase == 1) {
-                money -= bis4;
-                moneyinscrease = moneyinscrease + 5;
-                countsbis = 4;
-            } else if (bis4 > money) {
-                BuyBis.SetActive (true);
-            }
+        if (money >= bis4 && CountCase == 1) {
+            money -= bis4;
+            moneyinscrease = moneyinscrease + 5;
+            countsbis = 4;
+        } else if (bis4 > money) {
+            BuyBis.SetActive (true);
         }
     }
     public void Bis5()
     {
         int bis5 = 175000;
-        if (money >= bis5) {
-            if (CountCase == 2) {
-                money -= bis5;
-                moneyinscrease = moneyinscrease + 140;
-                countsbis = 5;
-            } else if (bis5 > money) {
-                BuyBis.SetActive (true);
-            }else if(CountCase != 2){
-                CountBis2s.SetActive (true);
-            }
+        if (money >= bis5 && CountCase == 2) {
+            money -= bis5;
+            moneyinscrease = moneyinscrease + 140;
+            countsbis = 5;
+        } else if (bis5 > money) {
+            BuyBis.SetActive (true);
+        }else if(CountCase != 2){
+            CountBis2s.SetActive (true);
         }
     }
     public void Bis6()
     {
         int bis6 = 450000;
-        if (money >= bis6) {
-            if (CountCase == 2) {
-                money -= bis6;
-                moneyinscrease = moneyinscrease + 500;
-                countsbis = 6;
-            } else if (bis6 > money) {
-                BuyBis.SetActive (true);
-            }else if(CountCase != 2){
-                CountBis2s.SetActive (true);
-            }
+        if (money >= bis6 && CountCase == 2) {
+            money -= bis6;
+            moneyinscrease = moneyinscrease + 500;
+            countsbis = 6;
+        } else if (bis6 > money) {
+            BuyBis.SetActive (true);
+        }else if(CountCase != 2){
+            CountBis2s.SetActive (true);
         }
     }
     public void Bis7()
     {
         int bis7 = 1450000;
-        if (money >= bis7) {
-            if (CountCase == 2) {
-                money -= bis7;
-                moneyinscrease = moneyinscrease + 875;
-                countsbis = 7;
-            } else if (bis7 > money) {
-                BuyBis.SetActive (true);
-            }else if(CountCase != 2){
-                CountBis2s.SetActive (true);
-            }
+        if (money >= bis7 && CountCase == 2) {
+            money -= bis7;
+            moneyinscrease = moneyinscrease + 875;
+            countsbis = 7;
+        } else if (bis7 > money) {
+            BuyBis.SetActive (true);
+        }else if(CountCase != 2){
+            CountBis2s.SetActive (true);
         }
     }
     public void Bis8()
     {
         int bis8 = 3100000;
-        if (money >= bis8) {
-            if (CountCase == 2) {
-                money -= bis8;
-                moneyinscrease = moneyinscrease + 800;
-                countsbis = 8;
-            } else if (bis8 > money) {
-                BuyBis.SetActive (true);
-            }else if(CountCase != 2){
-                CountBis2s.SetActive (true);
-            }
+        if (money >= bis8 && CountCase == 2) {
+            money -= bis8;
+            moneyinscrease = moneyinscrease + 800;
+            countsbis = 8;
+        } else if (bis8 > money) {
+            BuyBis.SetActive (true);
+        }else if(CountCase != 2){
+            CountBis2s.SetActive (true);
         }
     }
     public void Bis9()
     {
         int bis9 = 4800000;
-        if (money >=bis9) {
-            if (CountCase == 3) {
-                money -= bis9;
-                moneyinscrease = moneyinscrease + 800;
-                countsbis = 9;
-            } else if (bis9 > money) {
-                BuyBis.SetActive (true);
-            }else if(CountCase != 3){
-                CountBis3s.SetActive (true);
-            }
+        if (money >=bis9 && CountCase == 3) {
+            money -= bis9;
+            moneyinscrease = moneyinscrease + 800;
+            countsbis = 9;
+        } else if (bis9 > money) {
+            BuyBis.SetActive (true);
+        }else if(CountCase != 3){
+            CountBis3s.SetActive (true);
         }
     }
     public void Bis10()
     {
         int bis10 = 6300000;
-        if (money >= bis10) {
-            if (CountCase == 3) {
-                money -= bis10;
-                moneyinscrease = moneyinscrease + 800;
-                countsbis =10;
-            } else if (bis10 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 3)
-            {
-                CountBis3s.SetActive (true);
-            }
+        if (money >= bis10 && CountCase == 3) {
+            money -= bis10;
+            moneyinscrease = moneyinscrease + 800;
+            countsbis =10;
+        } else if (bis10 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 3)
+        {
+            CountBis3s.SetActive (true);
         }
     }
     public void Bis11()
     {
         int bis11 = 14000000;
-        if (money >= bis11) {
-            if (CountCase == 3) {
-                money -= bis11;
-                moneyinscrease = moneyinscrease + 4000;
-                countsbis = 11;
-            } else if (bis11 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 3)
-            {
-                CountBis3s.SetActive (true);
-            }
+        if (money >= bis11 && CountCase == 3) {
+            money -= bis11;
+            moneyinscrease = moneyinscrease + 4000;
+            countsbis = 11;
+        } else if (bis11 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 3)
+        {
+            CountBis3s.SetActive (true);
         }
     }
     public void Bis12()
     {
         int bis12 = 16000000;
-        if (money >= bis12) {
-            if (CountCase == 3) {
-                money -= bis12;
-                moneyinscrease = moneyinscrease + 8000;
-                countsbis = 12;
-            } else if (bis12 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 3)
-            {
-                CountBis3s.SetActive (true);
-            }
+        if (money >= bis12 && CountCase == 3) {
+            money -= bis12;
+            moneyinscrease = moneyinscrease + 8000;
+            countsbis = 12;
+        } else if (bis12 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 3)
+        {
+            CountBis3s.SetActive (true);
         }
     }
     public void Bis13()
     {
         int bis13 = 32000000;
-        if (money >= bis13) {
-            if (CountCase == 3) {
-                money -= bis13;
-                moneyinscrease = moneyinscrease + 15000;
-                countsbis = 13;
-            } else if (bis13 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 3)
-            {
-                CountBis3s.SetActive (true);
-            }
+        if (money >= bis13 && CountCase == 3) {
+            money -= bis13;
+            moneyinscrease = moneyinscrease + 15000;
+            countsbis = 13;
+        } else if (bis13 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 3)
+        {
+            CountBis3s.SetActive (true);
         }
     }
     public void Bis14()
     {
         int bis14 = 64000000;
-        if (money >= bis14) {
-            if (CountCase == 3) {
-                money -= bis14;
-                moneyinscrease = moneyinscrease + 17000;
-                countsbis = 14;
-            } else if (bis14 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 3)
-            {
-                CountBis3s.SetActive (true);
-            }
+        if (money >= bis14 && CountCase == 3) {
+            money -= bis14;
+            moneyinscrease = moneyinscrease + 17000;
+            countsbis = 14;
+        } else if (bis14 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 3)
+        {
+            CountBis3s.SetActive (true);
         }
     }
     public void Bis15()
     {
         int bis15 = 95000000;
-        if (money >= bis15) {
-            if (CountCase == 4) {
-                money -= bis15;
-                moneyinscrease = moneyinscrease + 32000;
-                countsbis = 15;
-            } else if (bis15 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 4)
-            {
-                CountBis4s.SetActive (true);
-            }
+        if (money >= bis15 && CountCase == 4) {
+            money -= bis15;
+            moneyinscrease = moneyinscrease + 32000;
+            countsbis = 15;
+        } else if (bis15 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 4)
+        {
+            CountBis4s.SetActive (true);
         }
     }
     public void Bis16()
     {
         int bis16 = 160000000;
-        if (money >= bis16) {
-            if (CountCase == 4) {
-                money -= bis16;
-                moneyinscrease = moneyinscrease + 50000;
-                countsbis = 16;
-            } else if (bis16 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 4)
-            {
-                CountBis4s.SetActive (true);
-            }
+        if (money >= bis16 && CountCase == 4) {
+            money -= bis16;
+            moneyinscrease = moneyinscrease + 50000;
+            countsbis = 16;
+        } else if (bis16 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 4)
+        {
+            CountBis4s.SetActive (true);
         }
     }
     public void Bis17()
     {
         int bis17 = 250000000;
-        if (money >= bis17) {
-            if (CountCase == 4) {
-                money -= bis17;
-                moneyinscrease = moneyinscrease + 30000;
-                countsbis = 17;
-            } else if (bis17 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 4)
-            {
-                CountBis4s.SetActive (true);
-            }
+        if (money >= bis17 && CountCase == 4) {
+            money -= bis17;
+            moneyinscrease = moneyinscrease + 30000;
+            countsbis = 17;
+        } else if (bis17 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 4)
+        {
+            CountBis4s.SetActive (true);
         }
     }
     public void Bis18()
     {
         int bis18 = 320000000;
-        if (money >= bis18) {
-            if (CountCase == 4) {
-                money -= bis18;
-                moneyinscrease = moneyinscrease + 80000;
-                countsbis = 18;
-            } else if (bis18 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 4)
-            {
-                CountBis4s.SetActive (true);
-            }
+        if (money >= bis18 && CountCase == 4) {
+            money -= bis18;
+            moneyinscrease = moneyinscrease + 80000;
+            countsbis = 18;
+        } else if (bis18 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 4)
+        {
+            CountBis4s.SetActive (true);
         }
     }
     public void Bis19()
     {
         int bis19 = 460000000;
-        if (money >= bis19) {
-            if (CountCase == 5) {
-                money -= bis19;
-                moneyinscrease = moneyinscrease + 40000;
-                countsbis = 19;
-            } else if (bis19 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 5)
-            {
-                CountBis5s.SetActive (true);
-            }
+        if (money >= bis19 && CountCase == 5) {
+            money -= bis19;
+            moneyinscrease = moneyinscrease + 40000;
+            countsbis = 19;
+        } else if (bis19 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 5)
+        {
+            CountBis5s.SetActive (true);
         }
     }
     public void Bis20()
     {
         int bis20 = 650000000;
-        if (money >= bis20) {
-            if (CountCase == 5) {
-                money -= bis20;
-                moneyinscrease = moneyinscrease + 120000;
-                countsbis = 20;
-            } else if (bis20 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 5)
-            {
-                CountBis5s.SetActive (true);
-            }
+        if (money >= bis20 && CountCase == 5) {
+            money -= bis20;
+            moneyinscrease = moneyinscrease + 120000;
+            countsbis = 20;
+        } else if (bis20 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 5)
+        {
+            CountBis5s.SetActive (true);
         }
     }
     public void Bis21()
     {
         int bis21 = 1100000000;
-        if (money >= bis21) {
-            if (CountCase == 5) {
-                money -= bis21;
-                moneyinscrease = moneyinscrease + 300000;
-                countsbis = 21;
-            } else if (bis21 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 5)
-            {
-                CountBis5s.SetActive (true);
-            }
+        if (money >= bis21 && CountCase == 5) {
+            money -= bis21;
+            moneyinscrease = moneyinscrease + 300000;
+            countsbis = 21;
+        } else if (bis21 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 5)
+        {
+            CountBis5s.SetActive (true);
         }
     }
     public void Bis22()
     {
         int bis22 = 1400000000;
-        if (money >= bis22) {
-            if (CountCase == 5) {
-                money -= bis22;
-                moneyinscrease = moneyinscrease + 150000;
-                countsbis = 22;
-            } else if (bis22 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 5)
-            {
-                CountBis5s.SetActive (true);
-            }
+        if (money >= bis22 && CountCase == 5) {
+            money -= bis22;
+            moneyinscrease = moneyinscrease + 150000;
+            countsbis = 22;
+        } else if (bis22 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 5)
+        {
+            CountBis5s.SetActive (true);
         }
     }
     public void Bis23()
     {
         int bis23 = 1700000000;
-        if (money >= bis23) {
-            if (CountCase == 5) {
-                money -= bis23;
-                moneyinscrease = moneyinscrease + 150000;
-                countsbis = 23;
-            } else if (bis23 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 5)
-            {
-                CountBis5s.SetActive (true);
-            }
+        if (money >= bis23 && CountCase == 5) {
+            money -= bis23;
+            moneyinscrease = moneyinscrease + 150000;
+            countsbis = 23;
+        } else if (bis23 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 5)
+        {
+            CountBis5s.SetActive (true);
         }
     }
     public void Bis24()
     {
         int bis24 = 2000000000;
-        if (money >= bis24) {
-            if (CountCase == 5) {
-                money -= bis24;
-                moneyinscrease = moneyinscrease + 500000;
-                countsbis = 24;
-            } else if (bis24 > money) {
-                BuyBis.SetActive (true);
-            } else if(CountCase != 5)
-            {
-                CountBis5s.SetActive (true);
-            }
+        if (money >= bis24 && CountCase == 5) {
+            money -= bis24;
+            moneyinscrease = moneyinscrease + 500000;
+            countsbis = 24;
+        } else if (bis24 > money) {
+            BuyBis.SetActive (true);
+        } else if(CountCase != 5)
+        {
+            CountBis5s.SetActive (true);
         }
     }
     public void Acs1()

@@ -84,8 +84,8 @@ public class SnapeScrolling : MonoBehaviour
             // and a distance of 500, the result is 1/2/2 = 0.25, which is clamped to 0.5. At a
             // distance of 0, the division by zero gives infinity, which clamps to 1.
             float scale = Mathf.Clamp(1 / (dist / panoff) / scaleOffSet, 0.5f, 1f);
-            PanScale[i].x = Mathf.SmoothStep(intspans[i].transform.localPosition.x, scale, 2f / Time.fixedDeltaTime);
-            PanScale[i].y = Mathf.SmoothStep(intspans[i].transform.localPosition.y, scale, 2f / Time.fixedDeltaTime);
+            PanScale[i].x = Mathf.SmoothStep(intspans[i].transform.localScale.x, scale, 2f * Time.fixedDeltaTime);
+            PanScale[i].y = Mathf.SmoothStep(intspans[i].transform.localScale.y, scale, 2f * Time.fixedDeltaTime);
             intspans[i].transform.localScale = PanScale[i];//эту строку можно ранить в условии, если не нужна анимация масшабирования
         }
 

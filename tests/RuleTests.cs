@@ -10,10 +10,10 @@ public class RuleTests
     [Fact]
     public void ShortOfMoneyOrGoldTheNoticeShowsAndNothingIsTaken()
     {
-        var host = Play.Start("Click", "Acs1", "CasasNew1", "aBonus3s", "CasasNew4Gold");
+        var host = Play.Start("Click", "Bis1", "Acs1", "CasasNew1", "aBonus3s", "CasasNew4Gold");
 
         Assert.Equal(new[] { "7$", "5", "0$", "7$" }, host.Labels());
-        Assert.True(host.IsOn("BuyAcs") && host.IsOn("BuyCase"));
+        Assert.True(host.IsOn("BuyBis") && host.IsOn("BuyAcs") && host.IsOn("BuyCase"));
         Assert.False(host.IsOn("Bought1a") || host.IsOn("KuploniC2") || host.IsOn("Kuplinoc5"));
 
         host.Run("aBonus1s", "NalogGold");

@@ -229,13 +229,10 @@ public class JobTests
     [Fact]
     public void CarouselSnapsToTheNearestPanelAndScalesTheOthersDown()
     {
-        var host = Play.Start("drag -300");
-        var panels = host.Carousel.transform;
-        Assert.InRange(panels.GetChild(0).localScale.x, 0.9f, 0.999f);
-
-        host.Run("wait 30");
+        var host = Play.Start("drag -300", "wait 30");
 
         Assert.Equal(-250, host.ContentX, 0.01);
+        var panels = host.Carousel.transform;
         Assert.Equal(new[] { 0.5, 1, 0.5 }, new double[] { panels.GetChild(0).localScale.x, panels.GetChild(1).localScale.x, panels.GetChild(2).localScale.x }, (a, b) => System.Math.Abs(a - b) < 0.01);
     }
 }

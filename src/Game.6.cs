@@ -467,6 +467,7 @@ public partial class Game : MonoBehaviour
 
         sv.CountMusic = CountMusic;
         sv.CloseNalog = CloseNalog;
+        sv.goldeniscrese = goldeniscrese;
         PlayerPrefs.SetString("SV", JsonUtility.ToJson(sv));
     }
 

@@ -36,6 +36,7 @@ public partial class Game : MonoBehaviour
         public int countCase;
         public int CountMusic;
         public int CloseNalog;
+        public int goldeniscrese;
     }
 
     /// <summary>
@@ -52,9 +53,6 @@ public partial class Game : MonoBehaviour
     int Thankscount = 1; // thanks 
     int gold = 5; // валюта количество
     int timeinscrease; // интернет бизнес количество
-    /// <summary>
-    /// Not part of Save, so it always starts at 0 after a restart.
-    /// </summary>
     int goldeniscrese; // золотой бизнес доход
     int countacs; // недоступ кнопка акций
     int countapp; // недоступ кнопка программ
@@ -64,7 +62,7 @@ public partial class Game : MonoBehaviour
     int SaveBonusIscrease; // Пассивного добавка
     int SaveBonusTimeIscrease; // Новый Пассивного добавка 
     /// <summary>
-    /// countapp3, appcount1, appcount2 and ClickNum are not in Save either and reset to their
+    /// countapp3, appcount1, appcount2 and ClickNum are not in Save and reset to their
     /// defaults on every launch.
     /// </summary>
     int countapp3 = 1; // увеличение покупку приложения 1
@@ -486,6 +484,7 @@ public partial class Game : MonoBehaviour
             CountCase = sv.countCase;
             CountMusic = sv.CountMusic;
             CloseNalog = sv.CloseNalog;
+            goldeniscrese = sv.goldeniscrese;
         }
     }
 

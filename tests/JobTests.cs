@@ -208,7 +208,9 @@ public class JobTests
     [Fact]
     public void SaveAtPauseIsShownAtTheNextStart()
     {
-        var host = Play.Start("BonusMoney", "Bis2", "CasasNew1", "Acs1", "Music1s", "aBonus1s");
+        var host = Play.Start("BonusMoney", "Bis2", "CasasNew1", "Acs1", "Music1s");
+        host.Paid("gold_25x");
+        host.Run("aBonus1s", "aBonus5s");
         var labels = host.Labels();
         host.Pause();
 
@@ -216,6 +218,8 @@ public class JobTests
 
         Assert.Equal(labels, host.Labels());
         Assert.True(host.IsOn("KuploniC2") && host.IsOn("Bought1a") && host.IsOn("PlayMusic1") && host.IsOn("Bought2"));
+        host.Run("wait 60");
+        Assert.Equal("1", host.Label("GoldScore"));
     }
 
     [Fact]

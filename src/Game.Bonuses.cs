@@ -299,10 +299,10 @@ public partial class Game : MonoBehaviour
     /// </summary>
     public void aBonus1s()
     {
-        int x = 5;
-        if (gold >= x)
+        int price = 5;
+        if (gold >= price)
         {
-            gold -= x;
+            gold -= price;
             moneyinscrease *= 2;
         }
     }
@@ -315,10 +315,10 @@ public partial class Game : MonoBehaviour
     /// </summary>
     public void aBonus2s()
     {
-        int x = 5;
-        if(gold >= x)
+        int price = 5;
+        if(gold >= price)
         {
-            gold -= x;
+            gold -= price;
             timeinscrease *= 2;
         }
     }
@@ -328,10 +328,10 @@ public partial class Game : MonoBehaviour
     /// </summary>
     public void aBonus3s()
     {
-        int x = 10;
-        if( gold >= x)
+        int price = 10;
+        if( gold >= price)
         {
-            gold -= x;
+            gold -= price;
             money *= 2;
         }
     }
@@ -342,10 +342,10 @@ public partial class Game : MonoBehaviour
     /// </summary>
     public void aBonus4s()
     {
-        int x = 25;
-        if( gold >= x)
+        int price = 25;
+        if( gold >= price)
         {
-            gold -= x;
+            gold -= price;
             CloseNalog = 1;
         }
     }
@@ -356,10 +356,10 @@ public partial class Game : MonoBehaviour
     /// </summary>
     public void aBonus5s()
     {
-        int x = 100;
-        if(gold >= x)
+        int price = 100;
+        if(gold >= price)
         {
-            gold -= x;
+            gold -= price;
             goldeniscrese = 1;
         }
     }
@@ -370,10 +370,10 @@ public partial class Game : MonoBehaviour
     /// </summary>
     public void aBonus6s()
     {
-        int x = 250;
-        if(gold >= x)
+        int price = 250;
+        if(gold >= price)
         {
-            gold -= x;
+            gold -= price;
             goldeniscrese = 3;
         }
     }

@@ -114,9 +114,9 @@ public partial class Game : MonoBehaviour
     }
     public void CasasNew1()
     {
-        int casanew2 = 100000;
-        if (money >= casanew2) {
-            money -= casanew2;
+        int casanew1 = 100000;
+        if (money >= casanew1) {
+            money -= casanew1;
             CountCase = 2;
             CaseNew1.SetActive (false);
             CaseNew2.SetActive (true);

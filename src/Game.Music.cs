@@ -12,63 +12,63 @@ public partial class Game : MonoBehaviour
     {
         // The price is held in a long. Track 30 uses 2,000,000,000, about 147,000,000 below
         // int.MaxValue (2,147,483,647), so any higher tier needs the long type to avoid overflow.
-        long x = 30000000; if (money >= x) { money = money - x; CountMusic = 15; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m15 = 30000000; if (money >= m15) { money = money - m15; CountMusic = 15; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// Track 16 costs twice the track 15 price: 2 × 30,000,000 = 60,000,000.
     /// </summary>
     public void Music16s()
     {
-        long x = 60000000; if (money >= x) { money = money - x; CountMusic = 16; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m16 = 60000000; if (money >= m16) { money = money - m16; CountMusic = 16; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// Track 17 costs 3 × 30,000,000 = 90,000,000.
     /// </summary>
     public void Music17s()
     {
-        long x = 90000000; if (money >= x) { money = money - x; CountMusic = 17; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m17 = 90000000; if (money >= m17) { money = money - m17; CountMusic = 17; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// Track 18 costs 5 × 30,000,000 = 150,000,000.
     /// </summary>
     public void Music18s()
     {
-        long x = 150000000; if (money >= x) { money = money - x; CountMusic = 18; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m18 = 150000000; if (money >= m18) { money = money - m18; CountMusic = 18; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// Track 19 costs 1.5 × 150,000,000 = 225,000,000.
     /// </summary>
     public void Music19s()
     {
-        long x = 225000000; if (money >= x) { money = money - x; CountMusic = 19; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m19 = 225000000; if (money >= m19) { money = money - m19; CountMusic = 19; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// Track 20 costs 300,000,000.
     /// </summary>
     public void Music20s()
     {
-        long x = 300000000; if (money >= x) { money = money - x; CountMusic = 20; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m20 = 300000000; if (money >= m20) { money = money - m20; CountMusic = 20; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// Track 21 costs 400,000,000, 100,000,000 above track 20.
     /// </summary>
     public void Music21s()
     {
-        long x = 400000000; if (money >= x) { money = money - x; CountMusic = 21; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m21 = 400000000; if (money >= m21) { money = money - m21; CountMusic = 21; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// Track 22 costs 600,000,000.
     /// </summary>
     public void Music22s()
     {
-        long x = 600000000; if (money >= x) { money = money - x; CountMusic = 22; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m22 = 600000000; if (money >= m22) { money = money - m22; CountMusic = 22; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// Track 23 is the first price to reach 1,000,000,000.
     /// </summary>
     public void Music23s()
     {
-        long x = 1000000000; if (money >= x) { money = money - x; CountMusic = 23; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m23 = 1000000000; if (money >= m23) { money = money - m23; CountMusic = 23; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// From track 24 to track 29 the price rises by 200,000,000 once, then 100,000,000 per track:
@@ -76,27 +76,27 @@ public partial class Game : MonoBehaviour
     /// </summary>
     public void Music24s()
     {
-        long x = 1200000000; if (money >= x) { money = money - x; CountMusic = 24; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m24 = 1200000000; if (money >= m24) { money = money - m24; CountMusic = 24; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     public void Music25s()
     {
-        long x = 1400000000; if (money >= x) { money = money - x; CountMusic = 25; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m25 = 1400000000; if (money >= m25) { money = money - m25; CountMusic = 25; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     public void Music26s()
     {
-        long x = 1500000000; if (money >= x) { money = money - x; CountMusic = 26; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m26 = 1500000000; if (money >= m26) { money = money - m26; CountMusic = 26; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     public void Music27s()
     {
-        long x = 1600000000; if (money >= x) { money = money - x; CountMusic = 27; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m27 = 1600000000; if (money >= m27) { money = money - m27; CountMusic = 27; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     public void Music28s()
     {
-        long x = 1700000000; if (money >= x) { money = money - x; CountMusic = 28; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m28 = 1700000000; if (money >= m28) { money = money - m28; CountMusic = 28; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     public void Music29s()
     {
-        long x = 1800000000; if (money >= x) { money = money - x; CountMusic = 29; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m29 = 1800000000; if (money >= m29) { money = money - m29; CountMusic = 29; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// Track 30 is the highest priced entry at 2,000,000,000. It sets CountMusic to 30, the largest
@@ -104,7 +104,7 @@ public partial class Game : MonoBehaviour
     /// </summary>
     public void Music30s()
     {
-        long x = 2000000000; if (money >= x) { money = money - x; CountMusic = 30; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m30 = 2000000000; if (money >= m30) { money = money - m30; CountMusic = 30; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
 
     /// <summary>

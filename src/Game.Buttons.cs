@@ -179,13 +179,13 @@ public partial class Game : MonoBehaviour
     }
     public void AppsIkons()
     {
-        if (money <= 1000000000) {
+        if (money <= milliard) {
             Background_App1.SetActive (true);
             Background_App2.SetActive (false);
             Background.SetActive (false);
 
         }
-        if (money >= 1000000000) {
+        if (money >= milliard) {
             Background_App1.SetActive (false);
             Background_App2.SetActive (true);
             Background.SetActive (false);

@@ -68,7 +68,7 @@ public partial class Game : MonoBehaviour
     /// </summary>
     public void Music23s()
     {
-        long m23 = 1000000000; if (money >= m23) { money = money - m23; CountMusic = 23; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
+        long m23 = milliard; if (money >= m23) { money = money - m23; CountMusic = 23; } else { BuyMusica.SetActive(!BuyMusica.activeSelf); }
     }
     /// <summary>
     /// From track 24 to track 29 the price rises by 200,000,000 once, then 100,000,000 per track:

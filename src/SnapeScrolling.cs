@@ -21,18 +21,18 @@ public class SnapeScrolling : MonoBehaviour
     public GameObject Prefads1;//префаб из которого создается сет
     public ScrollRect scrolls;
 
-    private GameObject[] intspans;
+    private GameObject[] panels;
     private Vector2[] panpos;//позиции панелей
-    private Vector2 Conteter;
+    private Vector2 contentVector;
     private Vector2[] PanScale;//размер панели
     private RectTransform contentRect;
     private int SelectId;
-    private bool intScrol;
+    private bool isScrolling;
 
     void Start()
     {
-        contentRect = this.GetComponent<RectTransform>();
-        intspans = new GameObject[pancount];
+        contentRect = GetComponent<RectTransform>();
+        panels = new GameObject[pancount];
         panpos = new Vector2[pancount];
         PanScale = new Vector2[pancount];
 
@@ -41,17 +41,17 @@ public class SnapeScrolling : MonoBehaviour
         for (int i = 0; i < pancount; i++)
         {
             // Each copy starts at the prefab's own local position; only later copies are moved.
-            intspans[i] = Instantiate(Prefads1, transform, false);
+            panels[i] = Instantiate(Prefads1, transform, false);
             // Panel 0 is left where it was created, so panpos[0] stays at the zero vector.
             if (i == 0)
                 continue;
             // Places each panel one prefab width plus panoff to the right of the previous one.
             // With a width of 200 and panoff 50, panels sit at x = 0, 250, 500 and so on.
-            intspans[i].transform.localPosition = new Vector2(intspans[i - 1].transform.localPosition.x + Prefads1.GetComponent<RectTransform>().sizeDelta.x + panoff, intspans[i].transform.localPosition.y);
+            panels[i].transform.localPosition = new Vector2(panels[i - 1].transform.localPosition.x + Prefads1.GetComponent<RectTransform>().sizeDelta.x + panoff, panels[i].transform.localPosition.y);
 
              // The content must move opposite to a panel to bring it to the anchor, hence the
              // negated position.
-             panpos[i] = -intspans[i].transform.localPosition;
+             panpos[i] = -panels[i].transform.localPosition;
         }
 
         
@@ -64,7 +64,7 @@ public class SnapeScrolling : MonoBehaviour
     {
         // Inertia is turned off once the content is dragged past either end, so it cannot keep
         // flying beyond the first or last panel.
-        if (contentRect.anchoredPosition.x > panpos[0].x && !intScrol || contentRect.anchoredPosition.x <= panpos[panpos.Length - 1].x && !intScrol)
+        if (contentRect.anchoredPosition.x > panpos[0].x && !isScrolling || contentRect.anchoredPosition.x <= panpos[panpos.Length - 1].x && !isScrolling)
         {
             scrolls.inertia = false;
         }    
@@ -84,13 +84,13 @@ public class SnapeScrolling : MonoBehaviour
             // and a distance of 500, the result is 1/2/2 = 0.25, which is clamped to 0.5. At a
             // distance of 0, the division by zero gives infinity, which clamps to 1.
             float scale = Mathf.Clamp(1 / (dist / panoff) / scaleOffSet, 0.5f, 1f);
-            PanScale[i].x = Mathf.SmoothStep(intspans[i].transform.localScale.x, scale, 2f * Time.fixedDeltaTime);
-            PanScale[i].y = Mathf.SmoothStep(intspans[i].transform.localScale.y, scale, 2f * Time.fixedDeltaTime);
-            intspans[i].transform.localScale = PanScale[i];//эту строку можно ранить в условии, если не нужна анимация масшабирования
+            PanScale[i].x = Mathf.SmoothStep(panels[i].transform.localScale.x, scale, 2f * Time.fixedDeltaTime);
+            PanScale[i].y = Mathf.SmoothStep(panels[i].transform.localScale.y, scale, 2f * Time.fixedDeltaTime);
+            panels[i].transform.localScale = PanScale[i];//эту строку можно ранить в условии, если не нужна анимация масшабирования
         }
 
         float scrollVelocity = Mathf.Abs(scrolls.velocity.x);
-        if (scrollVelocity < 400 && !intScrol)
+        if (scrollVelocity < 400 && !isScrolling)
         {
             scrolls.inertia = false;
             
@@ -98,13 +98,13 @@ public class SnapeScrolling : MonoBehaviour
 
         // No snapping happens while the user drags or while a fling is faster than 400 units per
         // second. Snapping resumes once it slows down.
-        if (intScrol || scrollVelocity > 400)
+        if (isScrolling || scrollVelocity > 400)
             return;
 
         // Eases the content toward the nearest panel each physics step. The step size follows
         // shapSpeed.
-        Conteter.x = Mathf.SmoothStep(contentRect.anchoredPosition.x, panpos[SelectId].x, shapSpeed * Time.fixedDeltaTime);
-        contentRect.anchoredPosition = Conteter;
+        contentVector.x = Mathf.SmoothStep(contentRect.anchoredPosition.x, panpos[SelectId].x, shapSpeed * Time.fixedDeltaTime);
+        contentRect.anchoredPosition = contentVector;
         
     }
 
@@ -114,7 +114,7 @@ public class SnapeScrolling : MonoBehaviour
     /// </summary>
     public void Scroling(bool scroll)
     {
-        intScrol = scroll;
+        isScrolling = scroll;
         if (scroll)
             scrolls.inertia = true;
     }

@@ -38,9 +38,9 @@ public partial class Game : MonoBehaviour
     }
     public void NalogGold()
     {
-        int goldsa = 1;
-        if (gold >= goldsa) {
-            gold -= goldsa;
+        int price = 1;
+        if (gold >= price) {
+            gold -= price;
             SaveNalog = 0;
             Vks.SetActive (true);
             MusicBox.SetActive (true);

@@ -4,7 +4,6 @@ using UnityEngine.Advertisements;
 using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using URandom = UnityEngine.Random;
 
 public partial class Game : MonoBehaviour
 {
